@@ -23,7 +23,7 @@ public static class Program
                 Input.touched = false;
                 if (SceneManager.requested != null) Load(SceneManager.requested);
             }
-            Console.WriteLine(FormattableString.Invariant($"{move}: y {CHICKEN.yoo.y:0.0} timeX {transformCamera.timeX} tempo {CHICKEN.tempo} coins {dolarAdd.dolarTemp} Dolars {PlayerPrefs.GetInt("Dolars")} BestScore1 {PlayerPrefs.GetInt("BestScore1")}"));
+            Console.WriteLine(FormattableString.Invariant($"{move}: y {CHICKEN.position.y:0.0} timeX {transformCamera.timeX} tempo {CHICKEN.tempo} coins {dolarAdd.dolarTemp} Dolars {PlayerPrefs.GetInt("Dolars")} BestScore1 {PlayerPrefs.GetInt("BestScore1")}"));
         }
     }
 

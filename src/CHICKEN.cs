@@ -7,7 +7,7 @@ public class CHICKEN : MonoBehaviour
     Vector3 trans2;
     public static bool jumpOn;
     public static int tempo;
-    public static Vector3 yoo;
+    public static Vector3 position;
     void Start()
     {
         // tempo is static, so each loaded scene resets it here.
@@ -20,7 +20,7 @@ public class CHICKEN : MonoBehaviour
     void Update()
     {
 
-        yoo = transform.position;
+        position = transform.position;
    
         // Each mark fires on every frame where timeX equals it, so tempo rises once per such
         // frame; marks 30 and 60 add two.

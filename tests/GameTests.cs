@@ -27,10 +27,10 @@ public class GameTests
     public void FlapOnlyWhileFalling()
     {
         Play("40", "tap", "19");
-        var y = CHICKEN.yoo.y;
+        var y = CHICKEN.position.y;
         Assert.True(y > -1);
         Play("40", "tap", "5", "tap", "13");
-        Assert.Equal(y, CHICKEN.yoo.y);
+        Assert.Equal(y, CHICKEN.position.y);
     }
 
     [Fact]
