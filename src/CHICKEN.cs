@@ -3,8 +3,8 @@ using UnityEngine.SceneManagement;
 
 public class CHICKEN : MonoBehaviour
 {
-    Vector3 trans1;
-    Vector3 trans2;
+    Vector3 currentPosition;
+    Vector3 lastPosition;
     public static bool jumpOn;
     public static int tempo;
     public static Vector3 position;
@@ -12,10 +12,10 @@ public class CHICKEN : MonoBehaviour
     {
         // tempo is static, so each loaded scene resets it here.
         tempo = 0;
-        trans1 = new Vector3();
-        trans2 = new Vector3();
-        trans1 = transform.position;
-        trans2 = transform.position;
+        currentPosition = new Vector3();
+        lastPosition = new Vector3();
+        currentPosition = transform.position;
+        lastPosition = transform.position;
     }
     void Update()
     {
@@ -89,12 +89,12 @@ public class CHICKEN : MonoBehaviour
         }
        
 
-        trans1 = transform.position;
+        currentPosition = transform.position;
         // 3 units per second; at 60 fps that is 0.05 per frame.
         transform.position = transform.position + new Vector3(3, 0, 0) * Time.deltaTime;
         // jumpOn is true only when y dropped between the last frame's LateUpdate and this Update,
         // so jumps are allowed only while descending.
-        if (trans1.y < trans2.y)
+        if (currentPosition.y < lastPosition.y)
         {
             jumpOn = true;
         }
@@ -105,7 +105,7 @@ public class CHICKEN : MonoBehaviour
     }
    void LateUpdate()
     {
-        trans2 = transform.position;
+        lastPosition = transform.position;
     }
     void OnCollisionEnter2D(Collision2D coll)
     {
