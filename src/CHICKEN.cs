@@ -12,8 +12,6 @@ public class CHICKEN : MonoBehaviour
     {
         // tempo is static, so each loaded scene resets it here.
         tempo = 0;
-        currentPosition = new Vector3();
-        lastPosition = new Vector3();
         currentPosition = transform.position;
         lastPosition = transform.position;
     }
